@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace uEyeCamLib
+{
+    [ComVisible(false)]
+    public delegate void _DuEyeCamEvents_EventOnTriggerEventHandler();
+}
