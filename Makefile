@@ -1,9 +1,14 @@
-# make test: builds the library and its tests, and runs the tests under Mono.
+# make test: builds the library, the stand-ins in stubs/ and the tests, and runs the tests under Mono.
 NUGET_PACKAGES ?= $(HOME)/.nuget/packages
 XUNIT = $(NUGET_PACKAGES)/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
+NATIVE = build/libole32.so build/libconnection_point.so
 
-test:
+test: $(NATIVE)
 	dotnet build tests/uEyeCamLib.Tests.csproj
-	mono $(XUNIT) tests/bin/Debug/net48/uEyeCamLib.Tests.dll
+	LD_LIBRARY_PATH=$(CURDIR)/build mono $(XUNIT) tests/bin/Debug/net48/uEyeCamLib.Tests.dll
+
+build/lib%.so: stubs/%.c stubs/com.h
+	mkdir -p build
+	gcc -shared -fPIC -Wall -o $@ $<
 
 .PHONY: test
