@@ -417,18 +417,25 @@ namespace CameraControlStandIn
         public int CopyImage(int pBuffer, int lSize) => 0;
         public int SetAllocatedImageMem(int pBuffer, int lSize) => 0;
 
-        public int SetAutoBrightAOI(int lPosX, int lPosY, int lWidth, int lHeight) => Keep("AutoBrightAOI", string.Join(" ", lPosX, lPosY, lWidth, lHeight));
-        public int SetAutoWBAOI(int lPosX, int lPosY, int lWidth, int lHeight) => Keep("AutoWBAOI", string.Join(" ", lPosX, lPosY, lWidth, lHeight));
+        public int SetAutoBrightAOI(int lPosX, int lPosY, int lWidth, int lHeight) => KeepArea("AutoBrightAOI", lPosX, lPosY, lWidth, lHeight);
+        public int SetAutoWBAOI(int lPosX, int lPosY, int lWidth, int lHeight) => KeepArea("AutoWBAOI", lPosX, lPosY, lWidth, lHeight);
         public int GetAutoBrightAOI(ref int plPosX, ref int plPosY, ref int plWidth, ref int plHeight) => KeptArea("AutoBrightAOI", ref plPosX, ref plPosY, ref plWidth, ref plHeight);
         public int GetAutoWBAOI(ref int plPosX, ref int plPosY, ref int plWidth, ref int plHeight) => KeptArea("AutoWBAOI", ref plPosX, ref plPosY, ref plWidth, ref plHeight);
 
+        private int KeepArea(string name, int x, int y, int width, int height)
+        {
+            Keep(name + "X", x);
+            Keep(name + "Y", y);
+            Keep(name + "Width", width);
+            return Keep(name + "Height", height);
+        }
+
         private int KeptArea(string name, ref int x, ref int y, ref int width, ref int height)
         {
-            string[] values = (Kept<string>(name) ?? "0 0 0 0").Split(' ');
-            x = int.Parse(values[0]);
-            y = int.Parse(values[1]);
-            width = int.Parse(values[2]);
-            height = int.Parse(values[3]);
+            x = Kept<int>(name + "X");
+            y = Kept<int>(name + "Y");
+            width = Kept<int>(name + "Width");
+            height = Kept<int>(name + "Height");
             return 0;
         }
 
