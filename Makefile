@@ -6,7 +6,7 @@ NATIVE = build/libole32.so build/libconnection_point.so
 
 test: $(NATIVE)
 	dotnet build tests/uEyeCamLib.Tests.csproj
-	LD_LIBRARY_PATH=$(CURDIR)/build mono $(XUNIT) tests/bin/Debug/net48/uEyeCamLib.Tests.dll
+	LD_LIBRARY_PATH=$(CURDIR)/build mono $(XUNIT) tests/bin/Debug/net48/uEyeCamLib.Tests.exe
 
 example: $(NATIVE)
 	dotnet build example/Example.csproj

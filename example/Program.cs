@@ -13,12 +13,12 @@ internal static class Program
 {
     private static int Main(string[] args)
     {
-        if (args.Length != 2)
+        int id;
+        if (args.Length != 2 || !int.TryParse(args[0], out id))
         {
             Console.Error.WriteLine("usage: Example <camera id> <image file>");
             return 2;
         }
-        int id = int.Parse(args[0]);
 
         // Installing the control; here the stand-in in stubs/.
         ClassFactory.Register();
@@ -51,12 +51,14 @@ internal static class Program
             Console.WriteLine("GetBrightness(): " + cam.GetBrightness());
             Console.WriteLine("GetSensorName(): " + cam.GetSensorName());
 
-            Console.WriteLine("FreezeImage(): " + cam.FreezeImage(1000));
-            Console.WriteLine("SaveImage(" + args[1] + "): " + cam.SaveImage(args[1]));
+            int frozen = cam.FreezeImage(1000);
+            Console.WriteLine("FreezeImage(): " + frozen);
+            int saved = cam.SaveImage(args[1]);
+            Console.WriteLine("SaveImage(" + args[1] + "): " + saved);
 
             cam.ExitCamera();
             Console.WriteLine("ExitCamera()");
-            return 0;
+            return frozen == 0 && saved == 0 ? 0 : 1;
         }
         finally
         {

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace uEyeCamLib
@@ -91,13 +92,14 @@ namespace uEyeCamLib
         /// <summary>
         /// Run by Dispose, or by the garbage collector when Dispose was never called. Every sink
         /// helper still in the list is unadvised by its cookie and the connection point is
-        /// released, as the remove_ methods do for the last one.
+        /// released, as the remove_ methods do for the last one. While the runtime shuts down it
+        /// touches nothing: the connection point's wrapper may already be gone by then.
         /// </summary>
         ~_DuEyeCamEvents_EventProvider()
         {
             lock (this)
             {
-                if (this.m_ConnectionPoint != null)
+                if (this.m_ConnectionPoint != null && !Environment.HasShutdownStarted)
                 {
                     foreach (_DuEyeCamEvents_SinkHelper helper in this.m_aEventSinkHelpers)
                     {

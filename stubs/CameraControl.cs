@@ -60,7 +60,7 @@ namespace CameraControlStandIn
 
         private int Keep(string name, object value)
         {
-            kept[name] = Convert.ToString(value, CultureInfo.InvariantCulture);
+            kept[name] = value is double ? ((double) value).ToString("R", CultureInfo.InvariantCulture) : Convert.ToString(value, CultureInfo.InvariantCulture);
             return 0;
         }
 
@@ -382,7 +382,7 @@ namespace CameraControlStandIn
         public int SetBinning(int lMode) => Keep("Binning", lMode);
         public int StealVideo(int lWait) => 0;
 
-        /// <summary>Reads settings written by SaveParameters, one name=value per line.</summary>
+        /// <summary>Reads settings written by SaveParameters, one name=value per line, the value URI-escaped.</summary>
         public int LoadParameters(string strFileName)
         {
             string[] lines;
@@ -398,7 +398,7 @@ namespace CameraControlStandIn
             {
                 string[] parts = line.Split(new[] { '=' }, 2);
                 if (parts.Length == 2)
-                    kept[parts[0]] = parts[1];
+                    kept[parts[0]] = Uri.UnescapeDataString(parts[1]);
             }
             return 0;
         }
@@ -409,7 +409,7 @@ namespace CameraControlStandIn
             {
                 var file = new StreamWriter(stream);
                 foreach (KeyValuePair<string, string> setting in kept)
-                    file.WriteLine(setting.Key + "=" + setting.Value);
+                    file.WriteLine(setting.Key + "=" + Uri.EscapeDataString(setting.Value));
                 file.Flush();
             });
         }

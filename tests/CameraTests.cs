@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
@@ -27,7 +28,7 @@ public class CameraTests : IDisposable
 
     public void Dispose()
     {
-        // Under Mono a provider left to the finalizer at exit crashes, so every test's goes here.
+        // Every test's provider is disposed here, as a program does when done with the control.
         foreach (IDisposable provider in providers)
             provider.Dispose();
     }
@@ -90,7 +91,7 @@ public class CameraTests : IDisposable
         uint timeout = 0;
 
         cam.SetBrightness(200);
-        double exposure = cam.SetExposureTime(12.5);
+        double exposure = cam.SetExposureTime(1.0 / 3);
         cam.SetImageSize(320, 240);
         cam.SetWhiteBalanceMultipliers(1.25, 1.5, 2.75);
         cam.WriteEEProm("lab bench 3, Zürich");
@@ -98,8 +99,8 @@ public class CameraTests : IDisposable
         cam.SetTimeout(1, 3000000000u);
 
         Assert.Equal(200, cam.GetBrightness());
-        Assert.Equal(12.5, exposure);
-        Assert.Equal(12.5, cam.GetExposureTime());
+        Assert.Equal(1.0 / 3, exposure);
+        Assert.Equal(1.0 / 3, cam.GetExposureTime());
         cam.GetImageSize(ref width, ref height);
         Assert.Equal((320, 240), (width, height));
         cam.GetWhiteBalanceMultipliers(ref red, ref green, ref blue);
@@ -136,6 +137,7 @@ public class CameraTests : IDisposable
         string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ini");
         cam.SetBrightness(90);
         cam.SetFrameRate(7.5);
+        cam.WriteEEProm("bench 3\nBrightness=10");
 
         Assert.Equal(0, cam.SaveParameters(file));
         cam.ResetToDefault();
@@ -144,6 +146,7 @@ public class CameraTests : IDisposable
         File.Delete(file);
         Assert.Equal(90, cam.GetBrightness());
         Assert.Equal(7.5, cam.GetFrameRate());
+        Assert.Equal("bench 3\nBrightness=10", cam.ReadEEProm());
     }
 
     [Fact]
@@ -191,6 +194,23 @@ public class CameraTests : IDisposable
         events.EventOnTrigger -= OnTrigger;
         cam.ForceTrigger();
         Assert.Equal(3, triggers);
+    }
+
+    /// <summary>Run as its own process by the test below: ends with a handler still subscribed.</summary>
+    public static int Main()
+    {
+        new CameraTests().NewProvider().EventOnFrame += a => { };
+        return 0;
+    }
+
+    [Fact]
+    public void AProgramEndingWithAnUndisposedProviderExitsCleanly()
+    {
+        var start = new ProcessStartInfo(Process.GetCurrentProcess().MainModule.FileName, "\"" + new Uri(typeof(CameraTests).Assembly.CodeBase).LocalPath + "\"") { UseShellExecute = false };
+        Process program = Process.Start(start);
+        program.WaitForExit();
+
+        Assert.Equal(0, program.ExitCode);
     }
 
     [Fact]
