@@ -5,15 +5,15 @@ using System.Runtime.InteropServices;
 namespace uEyeCamLib
 {
     /// <summary>
-    /// Dispatch-only COM interface: InterfaceType(2) is InterfaceIsIDispatch, so every call goes
+    /// Dispatch-only COM interface: InterfaceIsIDispatch means every call goes
     /// through IDispatch.Invoke and is matched by DispId, not by its position in this list. Members
     /// can be reordered or regrouped freely, but a DispId must never change, or calls reach a
     /// different member of the control.
     /// </summary>
     [Guid("F41BAB2D-7F06-4865-8CFD-DF8DD0467115")]
     [ComImport]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DuEyeCam
     {
         /// <summary>

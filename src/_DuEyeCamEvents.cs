@@ -10,8 +10,8 @@ namespace uEyeCamLib
     /// </summary>
     [Guid("1E2CF239-B2BB-4F45-8527-3BAF61AF6509")]
     [ComImport]
-    [TypeLibType(4112)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DuEyeCamEvents
     {
         [DispId(1)]

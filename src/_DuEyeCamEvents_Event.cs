@@ -8,7 +8,7 @@ namespace uEyeCamLib
     /// </summary>
     [ComEventInterface(typeof(_DuEyeCamEvents), typeof(_DuEyeCamEvents_EventProvider))]
     [ComVisible(false)]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface _DuEyeCamEvents_Event
     {
         event _DuEyeCamEvents_EventOnFrameEventHandler EventOnFrame;
