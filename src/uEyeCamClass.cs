@@ -243,7 +243,7 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(65)]
-        public virtual extern Boolean IsBlCompensationEnabled();
+        public virtual extern bool IsBlCompensationEnabled();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(66)]
@@ -386,7 +386,7 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(101)]
-        public virtual extern Boolean IsMemoryBoardConnected();
+        public virtual extern bool IsMemoryBoardConnected();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(102)]
@@ -447,7 +447,7 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(117)]
-        public virtual extern Boolean ReadTriggerPort();
+        public virtual extern bool ReadTriggerPort();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(118)]
@@ -528,7 +528,7 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(173)]
-        public virtual extern int DirectRenderer(int nMode, ref System.Byte pParam,
+        public virtual extern int DirectRenderer(int nMode, ref byte pParam,
                                                  int SizeOfParam);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -542,13 +542,13 @@ namespace uEyeCamLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(178)]
         public virtual extern int ReadI2C(int nDeviceAddr, int nRegisterAddr,
-                                          ref System.Byte pbDATA, int nLen);
+                                          ref byte pbDATA, int nLen);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(179)]
-        public virtual extern int GetCameraLUT(UInt32 Mode, UInt32 NumberOfEntries,
-                                               ref Double pRed_Grey, ref Double pGreen,
-                                               ref Double pBlue);
+        public virtual extern int GetCameraLUT(uint Mode, uint NumberOfEntries,
+                                               ref double pRed_Grey, ref double pGreen,
+                                               ref double pBlue);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(180)]
@@ -567,7 +567,7 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(183)]
-        public virtual extern int GetComportNumber(ref UInt32 pComportNumber);
+        public virtual extern int GetComportNumber(ref uint pComportNumber);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(184)]
@@ -589,9 +589,9 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(188)]
-        public virtual extern int SetCameraLUT(UInt32 Mode, UInt32 NumberOfEntries,
-                                               ref Double pRed_Grey, ref Double pGreen,
-                                               ref Double pBlue);
+        public virtual extern int SetCameraLUT(uint Mode, uint NumberOfEntries,
+                                               ref double pRed_Grey, ref double pGreen,
+                                               ref double pBlue);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(189)]
@@ -609,7 +609,7 @@ namespace uEyeCamLib
         [DispId(192)]
         public virtual extern int SetOptimalCameraTiming(int Mode, int Timeout_,
                                                          ref int pMaxPxlClk,
-                                                         ref Double pMaxFrameRate);
+                                                         ref double pMaxFrameRate);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(193)]
@@ -617,12 +617,12 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(194)]
-        public virtual extern int SetTimeout(UInt32 nMode, UInt32 timeout);
+        public virtual extern int SetTimeout(uint nMode, uint timeout);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(195)]
         public virtual extern int WriteI2C(int nDeviceAddr, int nRegisterAddr,
-                                           ref System.Byte pbDATA, int nLen);
+                                           ref byte pbDATA, int nLen);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(196)]
@@ -632,7 +632,7 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(197)]
-        public virtual extern int GetTimeout(UInt32 nMode, ref UInt32 pTimeout);
+        public virtual extern int GetTimeout(uint nMode, ref uint pTimeout);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(198)]
@@ -670,7 +670,7 @@ namespace uEyeCamLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(208)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        public virtual extern object GetCaptureErrorInfo(ref UInt32 dwCapErrCnt_Total);
+        public virtual extern object GetCaptureErrorInfo(ref uint dwCapErrCnt_Total);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(209)]
@@ -691,19 +691,19 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(213)]
-        public virtual extern UInt32 GetAutoSensorGainCapabilities();
+        public virtual extern uint GetAutoSensorGainCapabilities();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(214)]
-        public virtual extern UInt32 GetAutoSensorGainDefault();
+        public virtual extern uint GetAutoSensorGainDefault();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(217)]
-        public virtual extern UInt32 GetAutoSensorShutterCapabilities();
+        public virtual extern uint GetAutoSensorShutterCapabilities();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(218)]
-        public virtual extern UInt32 GetAutoSensorShutterDefault();
+        public virtual extern uint GetAutoSensorShutterDefault();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(223)]
@@ -716,15 +716,15 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(226)]
-        public virtual extern UInt32 GetIFNumberFormats();
+        public virtual extern uint GetIFNumberFormats();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(229)]
-        public virtual extern UInt32 GetFDTMaxNumFaces();
+        public virtual extern uint GetFDTMaxNumFaces();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(230)]
-        public virtual extern UInt32 GetFDTNumberFaces();
+        public virtual extern uint GetFDTNumberFaces();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(231)]
@@ -737,7 +737,7 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(238)]
-        public virtual extern UInt32 GetFocusDistance();
+        public virtual extern uint GetFocusDistance();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(241)]
@@ -786,11 +786,11 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(260)]
-        public virtual extern UInt32 GetAutoSensorWBCapabilities();
+        public virtual extern uint GetAutoSensorWBCapabilities();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(261)]
-        public virtual extern UInt32 GetAutoSensorWBDefault();
+        public virtual extern uint GetAutoSensorWBDefault();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(263)]
@@ -906,31 +906,31 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(296)]
-        public virtual extern Boolean IsAntiFlickerSupported();
+        public virtual extern bool IsAntiFlickerSupported();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(297)]
-        public virtual extern Boolean IsAutoBacklightCompSupported();
+        public virtual extern bool IsAutoBacklightCompSupported();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(298)]
-        public virtual extern Boolean IsAutoContrastCorrSupported();
+        public virtual extern bool IsAutoContrastCorrSupported();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(299)]
-        public virtual extern Boolean IsScenePresetSupported();
+        public virtual extern bool IsScenePresetSupported();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(300)]
-        public virtual extern Boolean IsDigitalZoomSupported();
+        public virtual extern bool IsDigitalZoomSupported();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(301)]
-        public virtual extern Boolean IsSharpnessSupported();
+        public virtual extern bool IsSharpnessSupported();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(302)]
-        public virtual extern Boolean IsSaturationSupported();
+        public virtual extern bool IsSaturationSupported();
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(303)]
@@ -950,7 +950,7 @@ namespace uEyeCamLib
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(307)]
-        public virtual extern int GetFDTResolution(ref UInt32 puHorizRes, ref UInt32 puVertRes);
+        public virtual extern int GetFDTResolution(ref uint puHorizRes, ref uint puVertRes);
 
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(316)]
