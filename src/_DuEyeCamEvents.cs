@@ -48,15 +48,15 @@ namespace uEyeCamLib
 
         [DispId(-606)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-        void MouseMove(short a, short b, int c, int d);
+        void MouseMove(short button, short shift, int x, int y);
 
         [DispId(-605)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-        void MouseDown(short a, short b, int c, int d);
+        void MouseDown(short button, short shift, int x, int y);
 
         [DispId(-607)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-        void MouseUp(short a, short b, int c, int d);
+        void MouseUp(short button, short shift, int x, int y);
 
         [DispId(-600)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -68,6 +68,6 @@ namespace uEyeCamLib
 
         [DispId(-608)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
-        void Error(short a, [MarshalAs(UnmanagedType.BStr)] ref string b, int c, [MarshalAs(UnmanagedType.BStr)] string d, [MarshalAs(UnmanagedType.BStr)] string e, int f, ref bool g);
+        void Error(short number, [MarshalAs(UnmanagedType.BStr)] ref string description, int scode, [MarshalAs(UnmanagedType.BStr)] string source, [MarshalAs(UnmanagedType.BStr)] string helpFile, int helpContext, ref bool cancelDisplay);
     }
 }

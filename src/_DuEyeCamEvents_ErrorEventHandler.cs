@@ -3,5 +3,5 @@ using System.Runtime.InteropServices;
 namespace uEyeCamLib
 {
     [ComVisible(false)]
-    public delegate void _DuEyeCamEvents_ErrorEventHandler(short a, ref string b, int c, string d, string e, int f, ref bool g);
+    public delegate void _DuEyeCamEvents_ErrorEventHandler(short number, ref string description, int scode, string source, string helpFile, int helpContext, ref bool cancelDisplay);
 }

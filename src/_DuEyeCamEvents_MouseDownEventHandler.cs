@@ -3,5 +3,5 @@ using System.Runtime.InteropServices;
 namespace uEyeCamLib
 {
     [ComVisible(false)]
-    public delegate void _DuEyeCamEvents_MouseDownEventHandler(short a, short b, int c, int d);
+    public delegate void _DuEyeCamEvents_MouseDownEventHandler(short button, short shift, int x, int y);
 }

@@ -3,5 +3,5 @@ using System.Runtime.InteropServices;
 namespace uEyeCamLib
 {
     [ComVisible(false)]
-    public delegate void _DuEyeCamEvents_MouseMoveEventHandler(short a, short b, int c, int d);
+    public delegate void _DuEyeCamEvents_MouseMoveEventHandler(short button, short shift, int x, int y);
 }

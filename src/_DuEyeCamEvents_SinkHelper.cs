@@ -88,22 +88,22 @@ namespace uEyeCamLib
         /// The coordinates and state values go to the handler unchanged. No check or conversion is
         /// made here.
         /// </summary>
-        public void MouseMove(short a, short b, int c, int d)
+        public void MouseMove(short button, short shift, int x, int y)
         {
             if (m_MouseMoveDelegate != null)
-                m_MouseMoveDelegate(a, b, c, d);
+                m_MouseMoveDelegate(button, shift, x, y);
         }
 
-        public void MouseDown(short a, short b, int c, int d)
+        public void MouseDown(short button, short shift, int x, int y)
         {
             if (m_MouseDownDelegate != null)
-                m_MouseDownDelegate(a, b, c, d);
+                m_MouseDownDelegate(button, shift, x, y);
         }
 
-        public void MouseUp(short a, short b, int c, int d)
+        public void MouseUp(short button, short shift, int x, int y)
         {
             if (m_MouseUpDelegate != null)
-                m_MouseUpDelegate(a, b, c, d);
+                m_MouseUpDelegate(button, shift, x, y);
         }
 
         public void Click()
@@ -119,13 +119,14 @@ namespace uEyeCamLib
         }
 
         /// <summary>
-        /// The ref parameters b and g pass through by reference, so a handler can change them and
-        /// the caller sees the change. With no handler both keep the values the caller passed in.
+        /// The ref parameters description and cancelDisplay pass through by reference, so a handler
+        /// can change them and the caller sees the change. With no handler both keep the values the
+        /// caller passed in.
         /// </summary>
-        public void Error(short a, ref string b, int c, string d, string e, int f, ref bool g)
+        public void Error(short number, ref string description, int scode, string source, string helpFile, int helpContext, ref bool cancelDisplay)
         {
             if (m_ErrorDelegate != null)
-                m_ErrorDelegate(a, ref b, c, d, e, f, ref g);
+                m_ErrorDelegate(number, ref description, scode, source, helpFile, helpContext, ref cancelDisplay);
         }
 
         /// <summary>
