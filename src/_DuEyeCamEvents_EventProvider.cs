@@ -44,9 +44,8 @@ namespace uEyeCamLib
         private void Init()
         {
             IConnectionPoint pOutConnectionPoint = null;
-            // The interface ID of the event interface whose connection point is requested, built
-            // from a fixed 16-byte array in the byte order the Guid(byte[]) constructor expects.
-            Guid iID = new Guid(new byte[] { 0x39, 0xf2, 0x2c, 0x1e, 0xbb, 0xb2, 0x45, 0x4f, 0x85, 0x27, 0x3b, 0xaf, 0x61, 0xaf, 0x65, 9 });
+            // The interface ID of the event interface whose connection point is requested.
+            Guid iID = typeof(_DuEyeCamEvents).GUID;
             // FindConnectionPoint takes the ID by reference, as its signature requires. The
             // connection point comes back through the out variable and is then kept in the field.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref iID, out pOutConnectionPoint);
