@@ -17,7 +17,7 @@ public class SinkHelperTests
         int frame = 0;
         string mouse = null;
         sink.m_EventOnFrameDelegate = a => frame = a;
-        sink.m_MouseDownDelegate = (a, b, c, d) => mouse = $"{a} {b} {c} {d}";
+        sink.m_MouseDownDelegate = (button, shift, x, y) => mouse = $"{button} {shift} {x} {y}";
 
         ((_DuEyeCamEvents) sink).EventOnFrame(42);
         ((_DuEyeCamEvents) sink).MouseDown(1, 2, 3, 4);
@@ -30,10 +30,10 @@ public class SinkHelperTests
     public void ErrorRefArgumentsComeBackAsTheHandlerChangedThem()
     {
         var sink = NewSink();
-        sink.m_ErrorDelegate = (short a, ref string b, int c, string d, string e, int f, ref bool g) =>
+        sink.m_ErrorDelegate = (short number, ref string text, int scode, string source, string helpFile, int helpContext, ref bool cancel) =>
         {
-            b = b + " handled";
-            g = true;
+            text = text + " handled";
+            cancel = true;
         };
         string description = "no camera";
         bool cancelDisplay = false;
